@@ -1,5 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace ptcUSB
@@ -10,6 +12,35 @@ namespace ptcUSB
         public event DataEventHandler OnData;
         public delegate void InvokeDelegate(byte byData);
         public delegate void DataEventHandler(byte byData);
+
+        // Alias of the wave file opened by MCI_Open
+        private const string MCI_ALIAS = "WaveFile";
+
+        // Sound DLL: settings of the current playback and recording device
+        [DllImport("ptcSnd.dll")]
+        private static extern bool ptcSndSetPlaybackVolume(int volume);
+        [DllImport("ptcSnd.dll")]
+        private static extern bool ptcSndSetRecordingVolume(int volume);
+        [DllImport("ptcSnd.dll")]
+        private static extern bool ptcSndSetPlaybackMute(bool mute);
+        [DllImport("ptcSnd.dll")]
+        private static extern bool ptcSndSetRecordingMute(bool mute);
+        [DllImport("ptcSnd.dll")]
+        private static extern bool ptcSndGetPlaybackSettings(StringBuilder name, int size, out int volume, out bool mute);
+        [DllImport("ptcSnd.dll")]
+        private static extern bool ptcSndGetRecordingSettings(StringBuilder name, int size, out int volume, out bool mute);
+        [DllImport("ptcSnd.dll")]
+        private static extern bool ptcSndGetDeviceName(int index, StringBuilder name, int size);
+        [DllImport("ptcSnd.dll")]
+        private static extern bool ptcSndSetPlaybackDevice(string name);
+        [DllImport("ptcSnd.dll")]
+        private static extern bool ptcSndSetRecordingDevice(string name);
+        [DllImport("ptcSnd.dll")]
+        private static extern bool ptcSndGetVersion(StringBuilder version, int size);
+
+        // Media Control Interface of winmm, plays the wave file
+        [DllImport("winmm.dll")]
+        private static extern int mciSendString(string command, StringBuilder buffer, int size, IntPtr hwnd);
         
 		public MainForm()
         {
@@ -157,8 +188,8 @@ namespace ptcUSB
                     // Power output
                     if ((byData & 0x08) != 0)
                     { // Pressed
-                        imgExtPowerInactive.Visible = true;
-                        imgExtPowerActive.Visible = false;
+                        imgExtPowerInactive.Visible = false;
+                        imgExtPowerActive.Visible = true;
                     }
                     else
                     { // Released
@@ -593,7 +624,256 @@ namespace ptcUSB
                 *d = c;
                 d++; s += 2;
             }
-            *d = '\0';
+            *d = 0;
+        }
+
+        private void MainForm_Load(Object sender, System.EventArgs e)
+        {
+            StringBuilder version = new StringBuilder(64);
+            StringBuilder name = new StringBuilder(256);
+            int index = 0;
+
+            tsslDate.Text = DateTime.Now.ToShortDateString();
+
+            if (Module1.ptcHidGetVersion(version, version.Capacity) == true)
+                txtHidDllVersion.Text = version.ToString();
+            if (ptcSndGetVersion(version, version.Capacity) == true)
+                txtSndDllVersion.Text = version.ToString();
+
+            // List all playback and recording devices
+            while (ptcSndGetDeviceName(index, name, name.Capacity) == true)
+            {
+                cmbAudioDevice.Items.Add(name.ToString());
+                index++;
+            }
+            if (cmbAudioDevice.Items.Count > 0)
+                cmbAudioDevice.SelectedIndex = 0;
+
+            cmdSetHID_Click(sender, e);
+        }
+
+        private void cmdSetHID_Click(Object sender, System.EventArgs e)
+        {
+            ushort vendorId, productId, version;
+
+            SetAllInactive();
+
+            // Open the first device of the family that is connected
+            foreach (enPtcDevices device in Enum.GetValues(typeof(enPtcDevices)))
+            {
+                Module1.m_Fd = Module1.ptcHidOpen(device);
+                if (Module1.m_Fd != Module1.INVALID_HANDLE_VALUE)
+                {
+                    Module1.actDevice = device;
+                    break;
+                }
+            }
+            if (Module1.m_Fd == Module1.INVALID_HANDLE_VALUE)
+            {
+                ShowMessageInTaskbar("No PTC02, PTC03 or PTC04 device found!");
+                return;
+            }
+
+            txtVendorName.Text = GetHidString(1);
+            txtDeviceName.Text = GetHidString(2);
+            txtSnbr.Text = GetHidString(3);
+            if (Module1.ptcHidGetAttributes(Module1.m_Fd, out vendorId, out productId, out version) == true)
+            {
+                txtRevision.Text = "0x" + version.ToString("X4");
+                txtVendorId.Text = "0x" + vendorId.ToString("X4");
+                txtProductId.Text = "0x" + productId.ToString("X4");
+            }
+            else
+            {
+                ShowMessageInTaskbar("An error occured in cmdSetHID_Click (ptcHidGetAttributes)!");
+            }
+            txtStatus.Text = "Connected";
+
+            if (Module1.actDevice == enPtcDevices.PTC03)
+            {
+                imgPTTInactive.Visible = false;
+                imgHookInactive.Visible = false;
+            }
+            else
+            {
+                imgLedLeftInactive.Visible = false;
+                imgLedCenterInactive.Visible = false;
+                imgLedRightInactive.Visible = false;
+                imgCenterBtnInactive.Visible = false;
+                if (Module1.actDevice == enPtcDevices.PTC04)
+                {
+                    // Headset, accessory button, power and microphone selection follow the reports
+                    imgLeftBtnInactive.Visible = false;
+                    imgRightBtnInactive.Visible = false;
+                    imgSpkInactive.Visible = false;
+                    imgMicInactive.Visible = false;
+                }
+            }
+
+            cmdOpenFile.Enabled = true;
+            chkLoop.Enabled = true;
+            chkMuteLoudspeaker.Enabled = true;
+            chkMuteMic.Enabled = true;
+            sliPlaybackVolume.Enabled = true;
+            sliRecordingVolume.Enabled = true;
+
+            // LEDs off, loudspeaker and microphone active, INT microphone
+            Module1.outData = 0x28;
+            imgSpkMuted.Visible = false;
+            imgSpkActive.Visible = true;
+            imgMicMuted.Visible = false;
+            imgMicActive.Visible = true;
+            if (Module1.actDevice != enPtcDevices.PTC03)
+                WriteOutputReport(Module1.outData);
+
+            // Start reading the input reports
+            Module1.cancelInternalLoop = false;
+            Module1.performReadHID = true;
+            IntPtr hidHandle = Module1.m_Fd;
+            Thread readThread = new Thread(delegate() { ReadHID(hidHandle); });
+            readThread.IsBackground = true;
+            readThread.Start();
+
+            // Enable timer for continuous refresh of Windows audio settings
+            RefreshSoundDeviceSettingsTimer.Enabled = true;
+
+            Module1.successfullyConnected = true;
+        }
+
+        // Reading thread: raises OnData with Data[0] of each input report until a read fails
+        private void ReadHID(IntPtr hidHandle)
+        {
+            byte[] report = new byte[9];
+            uint bytesRead;
+
+            while (Module1.ReadFile(hidHandle, report, (uint)report.Length, out bytesRead, IntPtr.Zero) == true)
+            {
+                if (OnData != null)
+                    OnData(report[1]);
+            }
+            Module1.CloseHandle(hidHandle);
+            Module1.performReadHID = false;
+
+            // A read that was not cancelled failed: the device is gone
+            if (Module1.cancelInternalLoop == false)
+            {
+                this.Invoke(new MethodInvoker(delegate()
+                {
+                    SetAllInactive();
+                    ShowMessageInTaskbar("The HID device has been disconnected!");
+                }));
+            }
+        }
+
+        // Sends Data[0] to the device, after report ID 0
+        private void WriteOutputReport(byte byData)
+        {
+            byte[] report = new byte[9];
+            uint bytesWritten;
+
+            report[1] = byData;
+            if (Module1.WriteFile(Module1.m_Fd, report, (uint)report.Length, out bytesWritten, IntPtr.Zero) != true)
+            {
+                ShowMessageInTaskbar("An error occured in WriteOutputReport (WriteFile)!");
+            }
+        }
+
+        // Reads string index (1 manufacturer, 2 product, 3 serial number) of the connected device
+        unsafe private string GetHidString(int index)
+        {
+            sbyte* unicode = stackalloc sbyte[256];
+            sbyte* ascii = stackalloc sbyte[128];
+
+            if (Module1.ptcHidGetString(Module1.m_Fd, index, unicode, 256) != true)
+                return "Unknown";
+            ConvertUnicodeToAscii(ascii, unicode);
+            return new string(ascii);
+        }
+
+        private void RefreshSoundDeviceSettingsTimer_Tick(Object sender, System.EventArgs e)
+        {
+            StringBuilder name = new StringBuilder(256);
+            int volume;
+            bool mute;
+
+            if (ptcSndGetPlaybackSettings(name, name.Capacity, out volume, out mute) == true)
+            {
+                fraPlayback.Text = "Playback: " + name.ToString();
+                sliPlaybackVolume.Value = volume;
+                chkMuteLoudspeaker.Checked = mute;
+            }
+            if (ptcSndGetRecordingSettings(name, name.Capacity, out volume, out mute) == true)
+            {
+                fraMicVolume.Text = "Recording: " + name.ToString();
+                sliRecordingVolume.Value = volume;
+                chkMuteMic.Checked = mute;
+                chkMuteMic.Enabled = true;
+                sliRecordingVolume.Enabled = true;
+            }
+            else
+            {
+                SetRecordingInactive();
+            }
+        }
+
+        private void cmdSetPlaybackDevice_Click(Object sender, System.EventArgs e)
+        {
+            if (ptcSndSetPlaybackDevice(cmbAudioDevice.Text) != true)
+            {
+                ShowMessageInTaskbar("An error occured in cmdSetPlaybackDevice_Click (ptcSndSetPlaybackDevice)!");
+            }
+        }
+
+        private void cmdSetRecordingDevice_Click(Object sender, System.EventArgs e)
+        {
+            if (ptcSndSetRecordingDevice(cmbAudioDevice.Text) != true)
+            {
+                ShowMessageInTaskbar("An error occured in cmdSetRecordingDevice_Click (ptcSndSetRecordingDevice)!");
+            }
+        }
+
+        private void cmdOpenFile_Click(Object sender, System.EventArgs e)
+        {
+            if (cdlgOpenFile.ShowDialog() == DialogResult.OK)
+            {
+                lblFile.Text = "File: " + cdlgOpenFile.FileName;
+                cmdPlay.Enabled = true;
+                cmdStop.Enabled = true;
+            }
+        }
+
+        private void MCI_Open()
+        {
+            if (mciSendString("open \"" + cdlgOpenFile.FileName + "\" type mpegvideo alias " + MCI_ALIAS, null, 0, IntPtr.Zero) != 0)
+            {
+                ShowMessageInTaskbar("An error occured in MCI_Open (mciSendString)!");
+            }
+        }
+
+        private void MCI_Play()
+        {
+            int _rtn;
+            // While Loop is checked the file is played over and over
+            if (chkLoop.Checked == true)
+                _rtn = mciSendString("play " + MCI_ALIAS + " repeat", null, 0, IntPtr.Zero);
+            else
+                _rtn = mciSendString("play " + MCI_ALIAS, null, 0, IntPtr.Zero);
+            // 263: nothing is open, which MCI_Open has already reported
+            if (_rtn != 0 && _rtn != 263)
+            {
+                ShowMessageInTaskbar("An error occured in MCI_Play (mciSendString)!");
+            }
+        }
+
+        // Stop and Close are also called when nothing is open, so their answer is not shown
+        private void MCI_Stop()
+        {
+            mciSendString("stop " + MCI_ALIAS, null, 0, IntPtr.Zero);
+        }
+
+        private void MCI_Close()
+        {
+            mciSendString("close " + MCI_ALIAS, null, 0, IntPtr.Zero);
         }
 
         private void ShowMessageInTaskbar(string strMessage)
