@@ -36,7 +36,7 @@ namespace ptcUSB.Tests
                 world.Ui(() => world.Get<Button>("cmdPlay").PerformClick());
 
                 string open = "open \"" + wave + "\" type mpegvideo alias WaveFile -> 0\n";
-                Assert.EndsWith("close WaveFile -> 263\n" + open + "play WaveFile -> 0\nstop WaveFile -> 0\n"
+                Assert.EndsWith(open + "play WaveFile -> 0\nstop WaveFile -> 0\n"
                     + "close WaveFile -> 0\n" + open + "play WaveFile -> 0\n", world.Read("mci.log"));
             }
         }

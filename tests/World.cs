@@ -149,7 +149,7 @@ namespace ptcUSB.Tests
                 dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.GetType() == typeof(ComboBox)).Text = path;
                 dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
             });
-            Require(Eventually(() => Application.OpenForms.Count == 1));
+            Require(Eventually(() => Get<Label>("lblFile").Text == "File: " + path));
         }
 
         private static void Require(bool condition)
