@@ -48,14 +48,11 @@ int ReadFile(intptr_t handle, unsigned char *buffer, uint32_t toRead, uint32_t *
 int WriteFile(intptr_t handle, const unsigned char *buffer, uint32_t toWrite, uint32_t *written, void *overlapped)
 {
     char path[PATH_MAX];
-    int open_, fd;
+    int fd;
     ssize_t n;
 
     *written = 0;
-    pthread_mutex_lock(&hid_lock);
-    open_ = hid_lookup(handle) != NULL;
-    pthread_mutex_unlock(&hid_lock);
-    if (!open_ || !device_present())
+    if (!hid_is_open(handle) || !device_present())
         return 0;
     fd = open(stub_path(path, "output"), O_WRONLY | O_APPEND | O_CREAT, 0666);
     if (fd < 0)

@@ -48,6 +48,16 @@ struct hid_handle *hid_lookup(intptr_t value)
     return &handles[value % MAX_HANDLES];
 }
 
+int hid_is_open(intptr_t value)
+{
+    int open;
+
+    pthread_mutex_lock(&hid_lock);
+    open = hid_lookup(value) != NULL;
+    pthread_mutex_unlock(&hid_lock);
+    return open;
+}
+
 intptr_t ptcHidOpen(int device)
 {
     char line[256], path[PATH_MAX];
@@ -90,12 +100,8 @@ int ptcHidGetAttributes(intptr_t handle, uint16_t *vendorId, uint16_t *productId
 {
     char line[256];
     unsigned int vid, pid, ver;
-    int open;
 
-    pthread_mutex_lock(&hid_lock);
-    open = hid_lookup(handle) != NULL;
-    pthread_mutex_unlock(&hid_lock);
-    if (!open || !read_device_line(4, line, sizeof line)
+    if (!hid_is_open(handle) || !read_device_line(4, line, sizeof line)
         || sscanf(line, "%x %x %x", &vid, &pid, &ver) != 3)
         return 0;
     *vendorId = (uint16_t)vid;
@@ -109,12 +115,9 @@ int ptcHidGetAttributes(intptr_t handle, uint16_t *vendorId, uint16_t *productId
 int ptcHidGetString(intptr_t handle, int index, unsigned char *buffer, int length)
 {
     char line[256];
-    int open, i;
+    int i;
 
-    pthread_mutex_lock(&hid_lock);
-    open = hid_lookup(handle) != NULL;
-    pthread_mutex_unlock(&hid_lock);
-    if (!open || index < 1 || index > 3 || length < 2 || !read_device_line(index, line, sizeof line))
+    if (!hid_is_open(handle) || index < 1 || index > 3 || length < 2 || !read_device_line(index, line, sizeof line))
         return 0;
     for (i = 0; line[i] != '\0' && 2 * i + 3 < length; i++) {
         buffer[2 * i] = (unsigned char)line[i];

@@ -31,6 +31,9 @@ static inline const char *stub_path(char *buf, const char *name)
 /* The open device behind a handle, or NULL; call with hid_lock held */
 struct hid_handle *hid_lookup(intptr_t value);
 
+/* Whether the handle is open */
+int hid_is_open(intptr_t value);
+
 /* Whether the file "device" is there, that is, the device is plugged in */
 int device_present(void);
 
