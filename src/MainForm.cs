@@ -852,12 +852,8 @@ namespace ptcUSB
 
         private void MCI_Play()
         {
-            int _rtn;
             // While Loop is checked the file is played over and over
-            if (chkLoop.Checked == true)
-                _rtn = mciSendString("play " + MCI_ALIAS + " repeat", null, 0, IntPtr.Zero);
-            else
-                _rtn = mciSendString("play " + MCI_ALIAS, null, 0, IntPtr.Zero);
+            int _rtn = mciSendString("play " + MCI_ALIAS + (chkLoop.Checked == true ? " repeat" : ""), null, 0, IntPtr.Zero);
             // 263: nothing is open, which MCI_Open has already reported
             if (_rtn != 0 && _rtn != 263)
             {
