@@ -588,8 +588,7 @@ namespace ptcUSB
             	len = (uint)(cpyp - cp);
 			}
 			Module1.alloc_and_copy__(os, cp, len);
-            IntPtr Hptr = new IntPtr(cp);
-            Marshal.FreeHGlobal(Hptr);
+            Marshal.FreeHGlobal(new IntPtr(cp));
         }
 
         unsafe private void MarshalStringW(string s, std.wstring* os)
@@ -606,8 +605,7 @@ namespace ptcUSB
     	        len = (uint)(cpyp - cp);
 			}
 			Module1.alloc_and_copy_(os, cp, len);
-            IntPtr Hptr = new IntPtr(cp);
-            Marshal.FreeHGlobal(Hptr);
+            Marshal.FreeHGlobal(new IntPtr(cp));
         }
 
         unsafe private void ConvertUnicodeToAscii(sbyte* dest, sbyte* src)
