@@ -251,12 +251,10 @@ namespace ptcUSB
 
         private void sliPlaybackVolume_Scroll(Object sender, System.EventArgs e)
         {
-            bool _rtn;
             // The slider range 0..65535 is passed through unscaled, and each large step of 2621 is
             // about 4% of full scale. A failure is only reported in the status bar; the slider
             // keeps its new position.
-            _rtn = ptcSndSetPlaybackVolume(sliPlaybackVolume.Value);
-            if (_rtn != true)
+            if (ptcSndSetPlaybackVolume(sliPlaybackVolume.Value) != true)
             {
                 ShowMessageInTaskbar("An error occured in sliPlaybackVolume_Scroll (ptcSndSetPlaybackVolume)!");
             }
@@ -264,9 +262,7 @@ namespace ptcUSB
 
         private void sliRecordingVolume_Scroll(Object sender, System.EventArgs e)
         {
-            bool _rtn;
-            _rtn = ptcSndSetRecordingVolume(sliRecordingVolume.Value);
-            if (_rtn != true)
+            if (ptcSndSetRecordingVolume(sliRecordingVolume.Value) != true)
             {
                 ShowMessageInTaskbar("An error occured in sliRecordingVolume_Scroll (ptcSndSetRecordingVolume)!");
             }
