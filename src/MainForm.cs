@@ -583,7 +583,7 @@ namespace ptcUSB
             	for (cpyp = cp; *cpyp != 0; ++cpyp);
             	len = (uint)(cpyp - cp);
 			}
-			Module1.alloc_and_copy__(os, cp, len);
+			Module1.alloc_and_copy(os, cp, len);
             Marshal.FreeHGlobal(new IntPtr(cp));
         }
 
@@ -600,7 +600,7 @@ namespace ptcUSB
 	            for (cpyp = cp; *cpyp != 0; ++cpyp);
     	        len = (uint)(cpyp - cp);
 			}
-			Module1.alloc_and_copy_(os, cp, len);
+			Module1.alloc_and_copy(os, cp, len);
             Marshal.FreeHGlobal(new IntPtr(cp));
         }
 

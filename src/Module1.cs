@@ -55,7 +55,7 @@ namespace ptcUSB
         public static extern bool ptcHidGetVersion(StringBuilder version, int size);
 
         // Copies len bytes of cp into new unmanaged memory, zero-terminated, and stores it in os
-        public static unsafe void alloc_and_copy__(std.@string* os, sbyte* cp, uint len)
+        public static unsafe void alloc_and_copy(std.@string* os, sbyte* cp, uint len)
         {
             sbyte* p = (sbyte*)Marshal.AllocHGlobal((int)len + 1).ToPointer();
             Buffer.MemoryCopy(cp, p, len, len);
@@ -65,7 +65,7 @@ namespace ptcUSB
         }
 
         // Copies len characters of cp into new unmanaged memory, zero-terminated, and stores it in os
-        public static unsafe void alloc_and_copy_(std.wstring* os, char* cp, uint len)
+        public static unsafe void alloc_and_copy(std.wstring* os, char* cp, uint len)
         {
             char* p = (char*)Marshal.AllocHGlobal(((int)len + 1) * sizeof(char)).ToPointer();
             Buffer.MemoryCopy(cp, p, len * sizeof(char), len * sizeof(char));
